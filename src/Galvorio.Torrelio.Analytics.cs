@@ -6,7 +6,7 @@ namespace Galvorio.Torrelio.Analytics
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.galvorio.torrelio.analytics']/class[@name='ikl']"
 	[global::Android.Runtime.Register ("com/galvorio/torrelio/analytics/ikl", DoNotGenerateAcw=true)]
-	public sealed class AnalyticsEngine : global::Galvorio.Torrelio.Analytics.KlmObject {
+	public sealed class AnalyticsEngine : global::Galvorio.Torrelio.Analytics.EventReporter {
 		internal static new IntPtr class_ref {
 			get {
 				// The "new" modifier hides the base type's class_ref, so each type returns its own

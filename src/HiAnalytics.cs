@@ -44,7 +44,7 @@ namespace Galvorio.Torrelio.Analytics
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        protected override Type ThresholdType
+        protected override System.Type ThresholdType
         {
             get { return _members.ManagedPeerType; }
         }
@@ -72,7 +72,7 @@ namespace Galvorio.Torrelio.Analytics
         }
 
         [Register("getInstance", "(Landroid/app/Activity;)Lcom/galvorio/torrelio/analytics/HiAnalyticsInstance;", "")]
-        public static unsafe HiAnalyticsInstance GetInstance(Activity activity)
+        public static unsafe HiAnalyticsInstance GetInstance(Android.App.Activity activity)
         {
             try
             {
@@ -95,7 +95,7 @@ namespace Galvorio.Torrelio.Analytics
         }
 
         [Register("getInstance", "(Landroid/content/Context;)Lcom/galvorio/torrelio/analytics/HiAnalyticsInstance;", "")]
-        public static unsafe HiAnalyticsInstance GetInstance(Context context)
+        public static unsafe HiAnalyticsInstance GetInstance(Android.Content.Context context)
         {
             try
             {

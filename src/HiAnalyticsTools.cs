@@ -38,7 +38,7 @@ namespace Galvorio.Torrelio.Analytics
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        protected override Type ThresholdType
+        protected override System.Type ThresholdType
         {
             get { return _members.ManagedPeerType; }
         }

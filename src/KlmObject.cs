@@ -113,7 +113,7 @@ namespace Galvorio.Torrelio.Analytics
 
 		[System.Diagnostics.DebuggerBrowsable (System.Diagnostics.DebuggerBrowsableState.Never)]
 		[System.ComponentModel.EditorBrowsable (System.ComponentModel.EditorBrowsableState.Never)]
-		protected override Type ThresholdType
+		protected override System.Type ThresholdType
 		{
 			get
 			{
@@ -330,7 +330,7 @@ namespace Galvorio.Torrelio.Analytics
 
 			[System.Diagnostics.DebuggerBrowsable (System.Diagnostics.DebuggerBrowsableState.Never)]
 			[System.ComponentModel.EditorBrowsable (System.ComponentModel.EditorBrowsableState.Never)]
-			protected override Type ThresholdType
+			protected override System.Type ThresholdType
 			{
 				get
 				{
@@ -402,7 +402,7 @@ namespace Galvorio.Torrelio.Analytics
 
 		[System.Diagnostics.DebuggerBrowsable (System.Diagnostics.DebuggerBrowsableState.Never)]
 		[System.ComponentModel.EditorBrowsable (System.ComponentModel.EditorBrowsableState.Never)]
-		protected override Type ThresholdType
+		protected override System.Type ThresholdType
 		{
 			get
 			{

@@ -44,7 +44,7 @@ namespace Galvorio.Torrelio.Analytics
 
 		[System.Diagnostics.DebuggerBrowsable (System.Diagnostics.DebuggerBrowsableState.Never)]
 		[System.ComponentModel.EditorBrowsable (System.ComponentModel.EditorBrowsableState.Never)]
-		protected override Type ThresholdType
+		protected override System.Type ThresholdType
 		{
 			get
 			{

@@ -99,7 +99,7 @@ namespace Galvorio.Torrelio.Analytics.Database
 
 		protected override global::Java.Lang.Object ReadEntity (global::Android.Database.ICursor p0, int p1)
 		{
-			return ReadEntity (p0, p1);
+			return base.ReadEntity (p0, p1);
 		}
 
 		/// <summary>
@@ -113,7 +113,7 @@ namespace Galvorio.Torrelio.Analytics.Database
 
 		protected override global::Java.Lang.Object ReadKey (global::Android.Database.ICursor p0, int p1)
 		{
-			return ReadKey (p0, p1);
+			return base.ReadKey (p0, p1);
 		}
 
 		/// <summary>

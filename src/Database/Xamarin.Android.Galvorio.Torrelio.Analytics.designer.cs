@@ -29,7 +29,7 @@ namespace Galvorio.Torrelio.Analytics.Database {
         }
         
         protected override global::Java.Lang.Object ReadEntity(global::Android.Database.ICursor p0, int p1) {
-            return ReadEntity(p0, p1);
+            return base.ReadEntity(p0, p1);
         }
         
         protected override void ReadEntity(global::Android.Database.ICursor p0, global::Java.Lang.Object p1, int p2) {
@@ -37,7 +37,7 @@ namespace Galvorio.Torrelio.Analytics.Database {
         }
         
         protected override global::Java.Lang.Object ReadKey(global::Android.Database.ICursor p0, int p1) {
-            return ReadKey(p0, p1);
+            return base.ReadKey(p0, p1);
         }
         
         protected override global::Java.Lang.Object UpdateKeyAfterInsert(global::Java.Lang.Object p0, long p1) {
