@@ -37,5 +37,16 @@ namespace Galvorio.Torrelio.Analytics.Core.Storage
 		protected Event (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe Event () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			JniObjectReference instance = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (instance.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 }
