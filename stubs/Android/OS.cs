@@ -10,8 +10,24 @@ namespace Android.OS
 	[JavaClass ("android/os/Bundle")]
 	public sealed class Bundle : Java.Lang.Object
 	{
+		/// <summary>What was put, by key: strings, ints and longs as they were given.</summary>
+		internal readonly global::System.Collections.Generic.Dictionary<string, object> Values = new global::System.Collections.Generic.Dictionary<string, object> ();
+
 		public Bundle () { }
+		public Bundle (Bundle b) { PutAll (b); }
 		internal Bundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public void PutAll (Bundle bundle)
+		{
+			foreach (var pair in bundle.Values)
+				Values [pair.Key] = pair.Value;
+		}
+
+		public void PutString (string key, string value) => Values [key] = value;
+		public void PutInt (string key, int value) => Values [key] = value;
+		public void PutLong (string key, long value) => Values [key] = value;
+		public string GetString (string key) => Values.TryGetValue (key, out var v) ? v as string : null;
+		public void Remove (string key) => Values.Remove (key);
 	}
 
 	[Register ("android/os/IBinder", "", "Android.OS.IBinderInvoker")]
