@@ -20,6 +20,22 @@ namespace Android.Database.Sqlite
 	{
 		internal SQLiteStatement (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
+
+	/// <summary>The rows of a query, read forward through Microsoft.Data.Sqlite; its own Java side.</summary>
+	[Register ("android/database/sqlite/SQLiteCursor", DoNotGenerateAcw = true)]
+	[JavaClass ("android/database/sqlite/SQLiteCursor")]
+	public sealed class SQLiteCursor : Java.Lang.Object, ICursor
+	{
+		readonly global::Microsoft.Data.Sqlite.SqliteDataReader reader;
+
+		internal SQLiteCursor (global::Microsoft.Data.Sqlite.SqliteDataReader reader) { this.reader = reader; }
+
+		public bool moveToNext () => reader.Read ();
+		public bool isNull (int column) => reader.IsDBNull (column);
+		public long getLong (int column) => reader.GetInt64 (column);
+		public string getString (int column) => reader.GetString (column);
+		public void close () => reader.Dispose ();
+	}
 }
 
 namespace Org.Json

@@ -48,5 +48,55 @@ namespace Galvorio.Torrelio.Analytics.Core.Storage
 			SetHandle (instance.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
+
+		public unsafe global::Java.Lang.Long Id {
+			[Register ("getId", "()Ljava/lang/Long;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getId.()Ljava/lang/Long;", this, null);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setId", "(Ljava/lang/Long;)V", "")]
+			set {
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeNonvirtualVoidMethod ("setId.(Ljava/lang/Long;)V", this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public unsafe string Name {
+			[Register ("getName", "()Ljava/lang/String;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getName.()Ljava/lang/String;", this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setName", "(Ljava/lang/String;)V", "")]
+			set {
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_value);
+					_members.InstanceMethods.InvokeNonvirtualVoidMethod ("setName.(Ljava/lang/String;)V", this, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
+
+		public unsafe long Time {
+			[Register ("getTime", "()J", "")]
+			get {
+				return _members.InstanceMethods.InvokeNonvirtualInt64Method ("getTime.()J", this, null);
+			}
+			[Register ("setTime", "(J)V", "")]
+			set {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value);
+				_members.InstanceMethods.InvokeNonvirtualVoidMethod ("setTime.(J)V", this, __args);
+			}
+		}
 	}
 }
