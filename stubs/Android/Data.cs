@@ -44,7 +44,15 @@ namespace Org.Json
 	[JavaClass ("org/json/JSONObject")]
 	public class JSONObject : Java.Lang.Object
 	{
+		/// <summary>The values put, by name.</summary>
+		internal readonly global::System.Collections.Generic.Dictionary<string, object> Values = new global::System.Collections.Generic.Dictionary<string, object> ();
+
 		public JSONObject () { }
+
+		public JSONObject Put (string name, string value) { Values [name] = value; return this; }
+		public JSONObject Put (string name, long value) { Values [name] = value; return this; }
+		public override string ToString () => global::System.Text.Json.JsonSerializer.Serialize (Values);
+
 		protected JSONObject (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
