@@ -460,6 +460,16 @@ namespace Galvorio.Torrelio.Analytics
 		/// </summary>
 		protected AnalyticsServiceStub (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+		[global::Android.Runtime.Register (".ctor", "()V", "")]
+		public unsafe AnalyticsServiceStub () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
+
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.torrelio.analytics']/class[@name='lmn.lmn']/method[@name='klm' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("klm", "()Lcom/galvorio/torrelio/analytics/lmn;", "")]
 		public static unsafe global::Galvorio.Torrelio.Analytics.IInstanceProvider GetDefaultInstance ()

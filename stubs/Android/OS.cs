@@ -33,6 +33,8 @@ namespace Android.OS
 	[Register ("android/os/IBinder", "", "Android.OS.IBinderInvoker")]
 	public interface IBinder : IJavaObject
 	{
+		bool Transact (int code, Parcel data, Parcel reply, int flags);
+		IInterface QueryLocalInterface (string descriptor);
 	}
 
 	[Register ("android/os/IInterface", "", "Android.OS.IInterfaceInvoker")]
@@ -44,15 +46,49 @@ namespace Android.OS
 	[JavaClass ("android/os/Binder")]
 	public class Binder : Java.Lang.Object, IBinder
 	{
+		IInterface owner;
+		string descriptor;
+
 		public Binder () { }
 		protected Binder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public void AttachInterface (IInterface owner, string descriptor) { this.owner = owner; this.descriptor = descriptor; }
+		public IInterface QueryLocalInterface (string descriptor) => descriptor == this.descriptor ? owner : null;
+
+		/// <summary>Runs onTransact through a virtual call, as the binder driver does.</summary>
+		public bool Transact (int code, Parcel data, Parcel reply, int flags)
+			=> (bool) Jvm.CallVirtual (this, "onTransact", "(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z", code, data, reply, flags);
+	}
+
+	/// <summary>A binder of another process, as a parcel hands it over: no local interface, transactions forwarded.</summary>
+	[JavaClass ("android/os/BinderProxy")]
+	sealed class BinderProxy : Java.Lang.Object, IBinder
+	{
+		readonly IBinder remote;
+		internal BinderProxy (IBinder remote) { this.remote = remote; }
+		public IInterface QueryLocalInterface (string descriptor) => null;
+		public bool Transact (int code, Parcel data, Parcel reply, int flags) => remote.Transact (code, data, reply, flags);
 	}
 
 	[Register ("android/os/Parcel", DoNotGenerateAcw = true)]
 	[JavaClass ("android/os/Parcel")]
 	public sealed class Parcel : Java.Lang.Object
 	{
+		readonly global::System.Collections.Generic.List<object> items = new global::System.Collections.Generic.List<object> ();
+		int read;
+
 		public Parcel () { }
+		public void WriteString (string value) => items.Add (value);
+		public string ReadString () => (string) items [read++];
+		public void WriteInterfaceToken (string descriptor) => WriteString (descriptor);
+		public void EnforceInterface (string descriptor)
+		{
+			if (ReadString () != descriptor)
+				throw new Java.Lang.IllegalArgumentException ("Binder invocation to an incorrect interface");
+		}
+		public void WriteStrongBinder (IBinder binder) => items.Add (binder == null ? null : Jvm.FromHandle (binder.Handle));
+		/// <summary>A parcel stands for a crossing to another process: the binder comes back as a proxy.</summary>
+		public IBinder ReadStrongBinder () => items [read++] is IBinder b ? new BinderProxy (b) : null;
 		internal Parcel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
