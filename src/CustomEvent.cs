@@ -37,5 +37,13 @@ namespace Galvorio.Torrelio.Analytics
 		protected CustomEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		public unsafe string Name {
+			[Register ("getName", "()Ljava/lang/String;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getName.()Ljava/lang/String;", this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 	}
 }

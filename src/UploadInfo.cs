@@ -37,5 +37,22 @@ namespace Galvorio.Torrelio.Analytics
 		protected UploadInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public unsafe UploadInfo (global::Android.Content.Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
+				JniObjectReference instance = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;)V", GetType (), __args);
+				SetHandle (instance.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;)V", this, __args);
+			} finally {
+				global::System.GC.KeepAlive (context);
+			}
+		}
 	}
 }
