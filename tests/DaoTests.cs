@@ -105,18 +105,46 @@ namespace Galvorio.Torrelio.Analytics.Tests
 			Assert.Equal (20, columns.Count);
 		}
 
-		/// <summary>An app's DAO that overrides ReadEntity and reads each row's key there.</summary>
+		/// <summary>An app's DAO that overrides ReadEntity and reads each row's key, and the row afresh, there.</summary>
 		sealed class KeyReadingDao : EventDao
 		{
 			public readonly List<long> Keys = new List<long> ();
+			public readonly List<string> Fresh = new List<string> ();
+			bool reading;
 
 			public KeyReadingDao (DaoConfig config) : base (config) { }
 
 			public override void ReadEntity (ICursor cursor, Event entity, int offset)
 			{
 				base.ReadEntity (cursor, entity, offset);
-				Keys.Add (((Java.Lang.Long) ReadKey (cursor, offset)).LongValue ());
 				entity.Name += "!";
+				if (reading)
+					return;
+				reading = true;
+				Keys.Add (((Java.Lang.Long) ReadKey (cursor, offset)).LongValue ());
+				Fresh.Add (((Event) ReadEntity (cursor, offset)).Name);
+				reading = false;
+			}
+		}
+
+		/// <summary>The same for API events.</summary>
+		sealed class ApiKeyReadingDao : APIEventDao
+		{
+			public readonly List<long> Keys = new List<long> ();
+			public readonly List<long> FreshKeys = new List<long> ();
+			bool reading;
+
+			public ApiKeyReadingDao (DaoConfig config) : base (config) { }
+
+			public override void ReadEntity (ICursor cursor, APIEvent entity, int offset)
+			{
+				base.ReadEntity (cursor, entity, offset);
+				if (reading)
+					return;
+				reading = true;
+				Keys.Add (((Java.Lang.Long) ReadKey (cursor, offset)).LongValue ());
+				FreshKeys.Add (GetKey ((APIEvent) ReadEntity (cursor, offset)).LongValue ());
+				reading = false;
 			}
 		}
 
@@ -131,6 +159,15 @@ namespace Galvorio.Torrelio.Analytics.Tests
 
 			Assert.Equal (new [] { "a!", "b!" }, dao.LoadAll ().Cast<Event> ().Select (e => e.Name));
 			Assert.Equal (new [] { 7L, 8L }, dao.Keys);
+			Assert.Equal (new [] { "a!", "b!" }, dao.Fresh);
+
+			APIEventDao.CreateTable (db, false);
+			var api = new ApiKeyReadingDao (new DaoConfig (db, typeof (APIEventDao)));
+			api.Insert (new APIEvent ());
+			api.Insert (new APIEvent ());
+			Assert.Equal (2, api.LoadAll ().Count);
+			Assert.Equal (new [] { 1L, 2L }, api.Keys);
+			Assert.Equal (new [] { 1L, 2L }, api.FreshKeys);
 		}
 	}
 }
