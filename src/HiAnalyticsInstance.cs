@@ -8,7 +8,7 @@ namespace Galvorio.Torrelio.Analytics
 		/// </summary>
 		public async System.Threading.Tasks.Task<string> GetAAIDAsync()
 		{
-			return (string)(Java.Lang.Object)await (AAID).CastTask<Java.Lang.String>();
+			return (string) await AAID.CastTask<Java.Lang.String> ();
 		}
 	}
 }

@@ -64,9 +64,9 @@ namespace Galvorio.Torrelio.Analytics.Receiver
             // Passing the runtime type rather than typeof(HiAnalyticsSvcEvtReceiver) lets a
             // managed subclass get a Java object of its own class. Start, SetHandle and Finish
             // must run in this order so the handle is bound before the Java constructor runs.
-            JniObjectReference reference = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), (JniArgumentValue*) null);
+            JniObjectReference reference = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
             this.SetHandle (reference.Handle, JniHandleOwnership.TransferLocalRef);
-            _members.InstanceMethods.FinishCreateInstance ("()V", (IJavaPeerable) this, (JniArgumentValue*) null);
+            _members.InstanceMethods.FinishCreateInstance ("()V", this, null);
         }
 
         /// <summary>

@@ -85,7 +85,7 @@ namespace Galvorio.Torrelio.Analytics.Type
             get {
                 // A nonvirtual call runs ReportPolicy's own getThreshold directly instead of
                 // dispatching on the object's runtime class.
-                return _members.InstanceMethods.InvokeNonvirtualInt64Method ("getThreshold.()J", (IJavaPeerable)this, null);
+                return _members.InstanceMethods.InvokeNonvirtualInt64Method ("getThreshold.()J", this, null);
             }
             [Register ("setThreshold", "(J)V", "")]
                 set {
@@ -93,7 +93,7 @@ namespace Galvorio.Torrelio.Analytics.Type
                         // in the signature, and it lives only for this call.
                         JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                         __args [0] = new JniArgumentValue (value);
-                        _members.InstanceMethods.InvokeNonvirtualVoidMethod ("setThreshold.(J)V", (IJavaPeerable)this, __args);
+                        _members.InstanceMethods.InvokeNonvirtualVoidMethod ("setThreshold.(J)V", this, __args);
                 }
         }
 
