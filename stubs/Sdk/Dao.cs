@@ -119,16 +119,16 @@ namespace Stubs.Sdk
 		public static class Properties
 		{
 			const string P = "Lorg/greenrobot/greendao/Property;";
-			[JavaMember ("cde", P)] public static readonly Property cde = Column (0, "id", "_id");
-			[JavaMember ("def", P)] public static readonly Property def = Column (1, "name", "NAME");
-			[JavaMember ("efg", P)] public static readonly Property efg = Column (2, "parameters", "PARAMETERS");
-			[JavaMember ("fgh", P)] public static readonly Property fgh = Column (3, "defaults", "DEFAULTS");
-			[JavaMember ("ghi", P)] public static readonly Property ghi = Column (4, "userId", "USER_ID");
-			[JavaMember ("hij", P)] public static readonly Property hij = Column (5, "pushToken", "PUSH_TOKEN");
-			[JavaMember ("ijk", P)] public static readonly Property ijk = Column (6, "time", "TIME");
-			[JavaMember ("ikl", P)] public static readonly Property ikl = Column (7, "sessionId", "SESSION_ID");
-			[JavaMember ("klm", P)] public static readonly Property klm = Column (8, "type", "TYPE");
-			[JavaMember ("lmn", P)] public static readonly Property lmn = Column (9, "tag", "TAG");
+			[JavaMember ("cde", P)] public static readonly Property Id = Column (0, "id", "_id");
+			[JavaMember ("def", P)] public static readonly Property Name = Column (1, "name", "NAME");
+			[JavaMember ("efg", P)] public static readonly Property Parameters = Column (2, "parameters", "PARAMETERS");
+			[JavaMember ("fgh", P)] public static readonly Property Defaults = Column (3, "defaults", "DEFAULTS");
+			[JavaMember ("ghi", P)] public static readonly Property UserId = Column (4, "userId", "USER_ID");
+			[JavaMember ("hij", P)] public static readonly Property PushToken = Column (5, "pushToken", "PUSH_TOKEN");
+			[JavaMember ("ijk", P)] public static readonly Property Time = Column (6, "time", "TIME");
+			[JavaMember ("ikl", P)] public static readonly Property SessionId = Column (7, "sessionId", "SESSION_ID");
+			[JavaMember ("klm", P)] public static readonly Property Type = Column (8, "type", "TYPE");
+			[JavaMember ("lmn", P)] public static readonly Property Tag = Column (9, "tag", "TAG");
 		}
 	}
 
@@ -173,16 +173,16 @@ namespace Stubs.Sdk
 		public static class Properties
 		{
 			const string P = "Lorg/greenrobot/greendao/Property;";
-			[JavaMember ("cde", P)] public static readonly Property cde = Column (0, "id", "_id");
-			[JavaMember ("def", P)] public static readonly Property def = Column (1, "api", "API");
-			[JavaMember ("efg", P)] public static readonly Property efg = Column (2, "parameters", "PARAMETERS");
-			[JavaMember ("fgh", P)] public static readonly Property fgh = Column (3, "result", "RESULT");
-			[JavaMember ("ghi", P)] public static readonly Property ghi = Column (4, "code", "CODE");
-			[JavaMember ("hij", P)] public static readonly Property hij = Column (5, "costTime", "COST_TIME");
-			[JavaMember ("ijk", P)] public static readonly Property ijk = Column (6, "time", "TIME");
-			[JavaMember ("ikl", P)] public static readonly Property ikl = Column (7, "sdkVersion", "SDK_VERSION");
-			[JavaMember ("klm", P)] public static readonly Property klm = Column (8, "appId", "APP_ID");
-			[JavaMember ("lmn", P)] public static readonly Property lmn = Column (9, "packageName", "PACKAGE_NAME");
+			[JavaMember ("cde", P)] public static readonly Property Id = Column (0, "id", "_id");
+			[JavaMember ("def", P)] public static readonly Property Api = Column (1, "api", "API");
+			[JavaMember ("efg", P)] public static readonly Property Parameters = Column (2, "parameters", "PARAMETERS");
+			[JavaMember ("fgh", P)] public static readonly Property Result = Column (3, "result", "RESULT");
+			[JavaMember ("ghi", P)] public static readonly Property Code = Column (4, "code", "CODE");
+			[JavaMember ("hij", P)] public static readonly Property CostTime = Column (5, "costTime", "COST_TIME");
+			[JavaMember ("ijk", P)] public static readonly Property Time = Column (6, "time", "TIME");
+			[JavaMember ("ikl", P)] public static readonly Property SdkVersion = Column (7, "sdkVersion", "SDK_VERSION");
+			[JavaMember ("klm", P)] public static readonly Property AppId = Column (8, "appId", "APP_ID");
+			[JavaMember ("lmn", P)] public static readonly Property PackageName = Column (9, "packageName", "PACKAGE_NAME");
 		}
 	}
 }

@@ -12,14 +12,14 @@ namespace Stubs.Sdk
 	[JavaClass ("com/galvorio/torrelio/analytics/ghi")]
 	public interface UploadService
 	{
-		[JavaMember ("lmn", "(Lcom/galvorio/torrelio/analytics/hij;Lcom/galvorio/torrelio/analytics/UploadInfo;)V")] void lmn (object sink, UploadInfo info);
-		[JavaMember ("lmn", "()Ljava/lang/String;")] string lmn ();
+		[JavaMember ("lmn", "(Lcom/galvorio/torrelio/analytics/hij;Lcom/galvorio/torrelio/analytics/UploadInfo;)V")] void Upload (object sink, UploadInfo info);
+		[JavaMember ("lmn", "()Ljava/lang/String;")] string GetStatus ();
 	}
 
 	[JavaClass ("com/galvorio/torrelio/analytics/hij")]
 	public interface EventBatchSink
 	{
-		[JavaMember ("lmn", "(Ljava/util/List;)I")] int lmn (IList events);
+		[JavaMember ("lmn", "(Ljava/util/List;)I")] int SendEvents (IList events);
 	}
 
 	/// <summary>Which app an upload is for.</summary>
@@ -48,7 +48,7 @@ namespace Stubs.Sdk
 	{
 		string status = "idle";
 
-		public void lmn (object sink, UploadInfo info)
+		public void Upload (object sink, UploadInfo info)
 		{
 			if (info == null)
 				throw new Java.Lang.NullPointerException ("info is null");
@@ -62,7 +62,7 @@ namespace Stubs.Sdk
 			status = "sent " + sent.Count + " of " + events.Count;
 		}
 
-		public string lmn () => status;
+		public string GetStatus () => status;
 	}
 
 	/// <summary>The SDK's sink: each batch it receives goes to the app's uploader whole.</summary>
@@ -72,7 +72,7 @@ namespace Stubs.Sdk
 		readonly Context app;
 		public UploadSink (Context app) { this.app = app; }
 
-		public int lmn (IList events)
+		public int SendEvents (IList events)
 		{
 			var batch = events.Cast<CustomEvent> ().Select (e => e.Event).ToList ();
 			var data = AppData.Of (app);
@@ -89,7 +89,7 @@ namespace Stubs.Sdk
 		readonly Context app;
 		public Recorder (Context app) { this.app = app; }
 
-		public void lmn (string first, string second, string third)
+		public void RecordEvent (string first, string second, string third)
 		{
 			var e = new RecordedEvent { Name = first, UserId = third, Time = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds () };
 			if (second != null)

@@ -15,30 +15,30 @@ namespace Stubs.Sdk
 	/// <summary>
 	/// Reports events of one app under a tag. Every event it makes carries the parameters that
 	/// lmn(Z) gives (a virtual call, so a managed subclass's GetParameters answers); the flag says
-	/// whether the event is reported now (true) or stored (false). With ghi off nothing is made.
+	/// whether the event is reported now (true) or stored (false). With the ghi flag off nothing is made.
 	/// Execute hands the stored events at least the delay old to the uploader, at most once per interval.
 	/// </summary>
 	[JavaClass ("com/galvorio/torrelio/analytics/klm")]
-	public class Klm
+	public class EventReporter
 	{
-		[JavaMember ("ghi", "Z")] public bool ghi = true;
-		[JavaMember ("hij", "Ljava/lang/String;")] public string hij;
-		[JavaMember ("ijk", "Landroid/content/Context;")] public Context ijk;
+		[JavaMember ("ghi", "Z")] public bool enabled = true;
+		[JavaMember ("hij", "Ljava/lang/String;")] public string tag;
+		[JavaMember ("ijk", "Landroid/content/Context;")] public Context context;
 		protected long delay, interval, last = long.MinValue / 2;
 
 		[JavaMember ("<init>", "(Landroid/content/Context;Ljava/lang/String;)V")]
-		public Klm (Context context, string tag)
+		public EventReporter (Context context, string tag)
 		{
-			ijk = context ?? throw new Java.Lang.NullPointerException ("context is null");
-			hij = tag;
+			this.context = context ?? throw new Java.Lang.NullPointerException ("context is null");
+			this.tag = tag;
 		}
 
-		protected AppData Data => AppData.Of (ijk);
+		protected AppData Data => AppData.Of (context);
 		protected static long Now => DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ();
 
 		[JavaMember ("lmn", "(Z)Ljava/util/Map;")]
 		public Dictionary<object, object> Parameters (bool report)
-			=> hij == null ? new Dictionary<object, object> () : new Dictionary<object, object> { ["tag"] = hij };
+			=> tag == null ? new Dictionary<object, object> () : new Dictionary<object, object> { ["tag"] = tag };
 
 		protected RecordedEvent Make (string name, IDictionary extra, bool report)
 		{
@@ -67,26 +67,26 @@ namespace Stubs.Sdk
 		[JavaMember ("ikl", "(Ljava/util/List;)V")]
 		public void ReportEvents (IList events)
 		{
-			if (ghi)
-				Send (events.Cast<Event> ().Select (e => Make (e.name ?? hij, null, true)));
+			if (enabled)
+				Send (events.Cast<Event> ().Select (e => Make (e.name ?? tag, null, true)));
 		}
 
 		[JavaMember ("klm", "(Z)V")]
-		public void SetFlag (bool value) => ghi = value;
+		public void SetFlag (bool value) => enabled = value;
 
 		[JavaMember ("klm", "(Ljava/util/List;)V")]
 		public void UploadJsonList (IList items)
 		{
-			if (ghi)
-				Send (items.Cast<Org.Json.JSONObject> ().Select (j => Make (hij, j.Values, true)));
+			if (enabled)
+				Send (items.Cast<Org.Json.JSONObject> ().Select (j => Make (tag, j.Values, true)));
 		}
 
 		[JavaMember ("lmn", "(Ljava/util/List;)V")]
 		public void StoreJsonList (IList items)
 		{
-			if (!ghi)
+			if (!enabled)
 				return;
-			var made = items.Cast<Org.Json.JSONObject> ().Select (j => Make (hij, j.Values, false)).ToList ();
+			var made = items.Cast<Org.Json.JSONObject> ().Select (j => Make (tag, j.Values, false)).ToList ();
 			lock (Data)
 				Data.Events.AddRange (made);
 		}
@@ -94,8 +94,8 @@ namespace Stubs.Sdk
 		[JavaMember ("lmn", "(Ljava/lang/String;)V")]
 		public void ReportMessage (string message)
 		{
-			if (ghi)
-				Send (new [] { Make (hij, new Dictionary<string, object> { ["message"] = message }, true) });
+			if (enabled)
+				Send (new [] { Make (tag, new Dictionary<string, object> { ["message"] = message }, true) });
 		}
 
 		[JavaMember ("klm", "(J)V")]
@@ -108,7 +108,7 @@ namespace Stubs.Sdk
 		public void Execute ()
 		{
 			long now = Now;
-			if (ghi && now - last >= interval)
+			if (enabled && now - last >= interval)
 				Hand (e => now - e.Time >= delay);
 		}
 
@@ -117,12 +117,12 @@ namespace Stubs.Sdk
 
 	/// <summary>klm$lmn: runs its reporter's refresh.</summary>
 	[JavaClass ("com/galvorio/torrelio/analytics/klm$lmn")]
-	public sealed class KlmRefresh
+	public sealed class RefreshCallback
 	{
-		readonly Klm outer;
+		readonly EventReporter outer;
 
 		[JavaMember ("<init>", "(Lcom/galvorio/torrelio/analytics/klm;)V")]
-		public KlmRefresh (Klm outer) { this.outer = outer ?? throw new Java.Lang.NullPointerException ("outer is null"); }
+		public RefreshCallback (EventReporter outer) { this.outer = outer ?? throw new Java.Lang.NullPointerException ("outer is null"); }
 
 		[JavaMember ("lmn", "()V")]
 		public void Run () => outer.Refresh ();
@@ -133,20 +133,20 @@ namespace Stubs.Sdk
 	/// when forced), and applies its report policies after each stored event.
 	/// </summary>
 	[JavaClass ("com/galvorio/torrelio/analytics/ikl")]
-	public sealed class Ikl : Klm
+	public sealed class AnalyticsEngine : EventReporter
 	{
 		bool collecting = true, reporting = true;
 		HashSet<object> policies = new HashSet<object> ();
 		readonly List<JavaTask> waiting = new List<JavaTask> ();
 
 		[JavaMember ("<init>", "(Landroid/content/Context;)V")]
-		public Ikl (Context context) : base (context, null) { }
+		public AnalyticsEngine (Context context) : base (context, null) { }
 
 		[JavaMember ("hij", "()Z")] public bool IsCollecting () => collecting;
 		[JavaMember ("hij", "(Z)V")] public void SetCollecting (bool value) => collecting = value;
 		[JavaMember ("ijk", "()Z")] public bool IsReporting () => reporting;
 		[JavaMember ("ijk", "(Z)V")] public void SetReporting (bool value) => reporting = value;
-		[JavaMember ("ijk", "(Ljava/lang/String;)V")] public void SetReportTag (string tag) => hij = tag;
+		[JavaMember ("ijk", "(Ljava/lang/String;)V")] public void SetReportTag (string tag) => this.tag = tag;
 		[JavaMember ("ijk", "(J)V")] public void SetReportInterval (long ms) => interval = ms;
 
 		void Store (string name, IDictionary parameters)
@@ -168,7 +168,7 @@ namespace Stubs.Sdk
 		[JavaMember ("lmn", "(Ljava/lang/String;Ljava/lang/String;)V")] public void RecordEventValue (string name, string value) => Store (name, Value (value));
 		[JavaMember ("lmn", "(Ljava/lang/String;Landroid/os/Bundle;)V")] public void RecordEventWithParams (string name, Bundle bundle) => Store (name, bundle?.Values);
 		/// <summary>Stores the parameters as an event named by the report tag.</summary>
-		[JavaMember ("lmn", "(Landroid/os/Bundle;)V")] public void RecordParams (Bundle bundle) => Store (hij, bundle?.Values);
+		[JavaMember ("lmn", "(Landroid/os/Bundle;)V")] public void RecordParams (Bundle bundle) => Store (tag, bundle?.Values);
 
 		[JavaMember ("lmn", "(Landroid/app/Activity;Ljava/lang/String;Ljava/lang/String;)V")]
 		public void RecordPageView (Activity activity, string pageName, string className)

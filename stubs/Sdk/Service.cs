@@ -10,13 +10,13 @@ namespace Stubs.Sdk
 	[JavaClass ("com/galvorio/torrelio/analytics/lmn")]
 	public interface InstanceProvider
 	{
-		[JavaMember ("lmn", "()Ljava/lang/String;")] string lmn ();
+		[JavaMember ("lmn", "()Ljava/lang/String;")] string GetInstanceId ();
 	}
 
 	[JavaClass ("com/galvorio/torrelio/analytics/abc$lmn")]
 	public interface EventRecorder
 	{
-		[JavaMember ("lmn", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V")] void lmn (string first, string second, string third);
+		[JavaMember ("lmn", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V")] void RecordEvent (string first, string second, string third);
 	}
 
 	/// <summary>The default provider: one id, made once for the process.</summary>
@@ -25,7 +25,7 @@ namespace Stubs.Sdk
 	{
 		internal static readonly DefaultProvider Instance = new DefaultProvider ();
 		readonly string id = Guid.NewGuid ().ToString ("N");
-		public string lmn () => id;
+		public string GetInstanceId () => id;
 	}
 
 	/// <summary>lmn$lmn: the binder stub; transaction 1 answers the instance id through a virtual lmn().</summary>
@@ -61,7 +61,7 @@ namespace Stubs.Sdk
 		}
 
 		[JavaMember ("lmn", "()Ljava/lang/String;")]
-		public string lmn () => throw new Java.Lang.AbstractMethodError ("lmn$lmn.lmn()");
+		public string GetInstanceId () => throw new Java.Lang.AbstractMethodError ("lmn$lmn.lmn()");
 
 		[JavaMember ("asBinder", "()Landroid/os/IBinder;")]
 		public IBinder AsBinder () => this;
@@ -71,7 +71,7 @@ namespace Stubs.Sdk
 			var data = new Parcel ();
 			var reply = new Parcel ();
 			data.WriteInterfaceToken (Descriptor);
-			return remote.Transact (GetId, data, reply, 0) ? reply.ReadString () : DefaultProvider.Instance.lmn ();
+			return remote.Transact (GetId, data, reply, 0) ? reply.ReadString () : DefaultProvider.Instance.GetInstanceId ();
 		}
 	}
 
@@ -82,14 +82,14 @@ namespace Stubs.Sdk
 		internal ProviderProxy (IBinder remote) { this.remote = remote; }
 
 		[JavaMember ("lmn", "()Ljava/lang/String;")]
-		public string lmn () => ProviderStub.Call (remote);
+		public string GetInstanceId () => ProviderStub.Call (remote);
 
 		[JavaMember ("asBinder", "()Landroid/os/IBinder;")]
 		public IBinder AsBinder () => remote;
 	}
 
 	[JavaClass ("com/galvorio/torrelio/analytics/abc")]
-	public abstract class Abc
+	public abstract class AnalyticsService
 	{
 		[JavaMember ("lmn", "()V")] public abstract void Disconnect ();
 		[JavaMember ("lmn", "(Landroid/os/IBinder;)V")] public abstract void Connect (IBinder binder);
@@ -101,7 +101,7 @@ namespace Stubs.Sdk
 	/// with the provider's instance id (null while not connected) and the app's AAID.
 	/// </summary>
 	[JavaClass ("com/galvorio/torrelio/analytics/o")]
-	public sealed class ReportService : Abc
+	public sealed class ReportService : AnalyticsService
 	{
 		readonly Context app;
 		readonly object recorder;
