@@ -11,7 +11,7 @@ namespace Galvorio.Torrelio.Analytics.Tests
 		public void EnableLogSetsTheLevelLogged ()
 		{
 			var instance = HiAnalytics.GetInstance (new Context ());
-			HiAnalyticsTools.EnableLog (6);
+			HiAnalyticsTools.EnableLog (Sdk.HiAnalyticsTools.Error);
 			instance.OnEvent ("quiet", null);
 			Assert.DoesNotContain ("4/event stored: quiet", Sdk.HiAnalyticsTools.Lines);
 
